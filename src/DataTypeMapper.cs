@@ -34,7 +34,7 @@ namespace Kalliope.OO.Mappers
                 }
                 else if (dataType is DateTemporalDataType)
                 {
-                    return "Date";
+                    return "DateOnly";
                 }
                 else if (dataType is SignedIntegerNumericDataType || dataType is UnsignedIntegerNumericDataType || dataType is AutoCounterNumericDataType)
                 {

@@ -26,7 +26,7 @@ namespace Kalliope.OO.Tests
             }
 
             Assert.Equal(
-                new[] { "string", "string", "bool", "DateTime", "Date", "int", "int", "int", "long", "long", "decimal", "double" },
+                new[] { "string", "string", "bool", "DateTime", "DateOnly", "int", "int", "int", "long", "long", "decimal", "double" },
                 dataTypes.Select(dt => DataTypeMapper.MapDataType(dt.Id, dataTypes)));
         }
 
